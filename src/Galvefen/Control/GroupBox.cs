@@ -25,10 +25,12 @@ namespace Galvefen.Control {
 
             // Dropping alpha makes the fill opaque, so the border drawn at half the title height
             // is hidden behind the title.
-            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(this.BackColor.R,this.BackColor.G,this.BackColor.B)), 8, 0, TitleWidth, titleHeight);
+            using (Brush titleBack = new SolidBrush(Color.FromArgb(this.BackColor.R,this.BackColor.G,this.BackColor.B)))
+                e.Graphics.FillRectangle(titleBack, 8, 0, TitleWidth, titleHeight);
 
             //绘制标题
-            e.Graphics.DrawString(this.Text, this.Font, Brushes.Black, 8, 0);
+            using (Brush titleBrush = Brushes.Black)
+                e.Graphics.DrawString(this.Text, this.Font, titleBrush, 8, 0);
 
         }
     }
