@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using System.Drawing.Drawing2D;
 
 namespace Galvefen.Control {
     public class GroupBox : System.Windows.Forms.Control
@@ -17,7 +16,7 @@ namespace Galvefen.Control {
             SizeF titleSize = g.MeasureString(this.Text, this.Font);
             // The measured height is truncated, then padded by one pixel.
             int titleHeight = (int)titleSize.Height + 1;
-            int TitleWidth = (int)titleSize.Width;
+            int titleWidth = (int)titleSize.Width;
 
             // 推的方框图形
             DrawClass.PushRectangle2(g, 0,
@@ -26,7 +25,7 @@ namespace Galvefen.Control {
             // Dropping alpha makes the fill opaque, so the border drawn at half the title height
             // is hidden behind the title.
             using (Brush titleBack = new SolidBrush(Color.FromArgb(this.BackColor.R,this.BackColor.G,this.BackColor.B)))
-                e.Graphics.FillRectangle(titleBack, 8, 0, TitleWidth, titleHeight);
+                e.Graphics.FillRectangle(titleBack, 8, 0, titleWidth, titleHeight);
 
             //绘制标题
             using (Brush titleBrush = Brushes.Black)
